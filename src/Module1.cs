@@ -17,6 +17,8 @@ namespace Ch8_CreateAbstractClass
 		[STAThread()]
 		public static void Main()
 		{
+			AbstractClass obj = new ImplementClass();
+			obj.ShowMessage(obj.GetNumber().ToString());
 		}
 	}
 }
