@@ -10,7 +10,7 @@ namespace Ch8_CreateAbstractClass
 	/// </summary>
 	public abstract class AbstractClass
 	{
-		public abstract void ShowMessage(string var);
+		public abstract void ShowMessage(string message);
 		public abstract int GetNumber();
 	}
 }

@@ -7,11 +7,11 @@ namespace Ch8_CreateAbstractClass
 {
 	public class ImplementClass : AbstractClass
 	{
-		public override void ShowMessage(string var)
+		public override void ShowMessage(string message)
 		{
 			// OkOnly shows a single OK button, and a null title lets MsgBox use its default
 			// caption.
-			Interaction.MsgBox(var, MsgBoxStyle.OkOnly, null);
+			Interaction.MsgBox(message, MsgBoxStyle.OkOnly, null);
 		}
 		public override int GetNumber()
 		{
